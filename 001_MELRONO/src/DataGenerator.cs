@@ -133,7 +133,7 @@ namespace MELRONO
         {
             // Synchro 4D works internally with meters for distance values. If there is a requirement in the future for another 
             // default, we can revisit this. We set it to meters here because we currently don't know what the default is
-            SetUnits(CMelronoExternalDistanceUnitType.CSYN_EXTERNAL_DISTANCE_UNIT_TYPE_METERS);
+            SetUnits(CMelronoExternalDistanceUnitType.EXTERNAL_DISTANCE_UNIT_TYPE_METERS);
 
             // Root
             string rootName = m_ActiveDocument.Title;
@@ -765,7 +765,7 @@ namespace MELRONO
                             // there is a problem with the translation when the unique identifiers are redefined so we have to add them back as user fields 
                             if (e.UniqueId.Length > 0)
                             {
-                                CMelronoID uid = AddEntityUserField(CMelronoUserFieldType.CSYN_USER_FIELD_TYPE_STRING, new CMelronoString("UID"), new CMelronoString(""));
+                                CMelronoID uid = AddEntityUserField(CMelronoUserFieldType.USER_FIELD_TYPE_STRING, new CMelronoString("UID"), new CMelronoString(""));
                                 AddEntityUserFieldStringValue(uid, new CMelronoString(e.UniqueId));
                             }
 
@@ -1262,8 +1262,8 @@ namespace MELRONO
                                     // grey transmission colour. The colour channels are 0..255
                                     // scaled to 0..1, so 255 becomes 1.0.
                                     float transparency = validMaterial.Transparency / 100f;
-                                    CMelronoColor diffuseColor = new CMelronoColorRGB((float)validMaterial.Color.Red / 255.0f, (float)validMaterial.Color.Green / 255.0f, (float)validMaterial.Color.Blue / 255.0f);
-                                    CMelronoColor transmitedColor = new CMelronoColorRGB(transparency, transparency, transparency);
+                                    CMelronoColorRGB diffuseColor = new CMelronoColorRGB((float)validMaterial.Color.Red / 255.0f, (float)validMaterial.Color.Green / 255.0f, (float)validMaterial.Color.Blue / 255.0f);
+                                    CMelronoColorRGB transmitedColor = new CMelronoColorRGB(transparency, transparency, transparency);
                                     melronoMaterial.setDiffuse(diffuseColor);
                                     melronoMaterial.setTransmission(transmitedColor);
                                     break;
@@ -1285,10 +1285,10 @@ namespace MELRONO
                                     hasMaterial = false;
 
                                     float transparency = curElementCategoryMaterial.Transparency / 100f;
-                                    CMelronoColor diffuseColor = new CMelronoColorRGB((float)curElementCategoryMaterial.Color.Red / 255.0f,
+                                    CMelronoColorRGB diffuseColor = new CMelronoColorRGB((float)curElementCategoryMaterial.Color.Red / 255.0f,
                                                                               (float)curElementCategoryMaterial.Color.Green / 255.0f,
                                                                               (float)curElementCategoryMaterial.Color.Blue / 255.0f);
-                                    CMelronoColor transmitedColor = new CMelronoColorRGB(transparency, transparency, transparency);
+                                    CMelronoColorRGB transmitedColor = new CMelronoColorRGB(transparency, transparency, transparency);
                                     melronoMaterial.setDiffuse(diffuseColor);
                                     melronoMaterial.setTransmission(transmitedColor);
                                 }
@@ -1310,8 +1310,8 @@ namespace MELRONO
                     {
                         float transparency = validMaterial.Transparency / 100f;
 
-                        CMelronoColor diffuseColor = new CMelronoColorRGB((float)validMaterial.Color.Red / 255.0f, (float)validMaterial.Color.Green / 255.0f, (float)validMaterial.Color.Blue / 255.0f);
-                        CMelronoColor transmitedColor = new CMelronoColorRGB(transparency, transparency, transparency);
+                        CMelronoColorRGB diffuseColor = new CMelronoColorRGB((float)validMaterial.Color.Red / 255.0f, (float)validMaterial.Color.Green / 255.0f, (float)validMaterial.Color.Blue / 255.0f);
+                        CMelronoColorRGB transmitedColor = new CMelronoColorRGB(transparency, transparency, transparency);
                         melronoMaterial.setDiffuse(diffuseColor);
                         melronoMaterial.setTransmission(transmitedColor);
                     }
@@ -1365,7 +1365,7 @@ namespace MELRONO
                 return;
             }
 
-            CMelronoID metadata = AddEntityUserField(CMelronoUserFieldType.CSYN_USER_FIELD_TYPE_STRING, new CMelronoString(name), new CMelronoString(""));
+            CMelronoID metadata = AddEntityUserField(CMelronoUserFieldType.USER_FIELD_TYPE_STRING, new CMelronoString(name), new CMelronoString(""));
             AddEntityUserFieldStringValue(metadata, new CMelronoString(value));
         }
 
@@ -1457,7 +1457,7 @@ namespace MELRONO
                         // Revit UI shows.
                         FormatOptions formOptions = m_ActiveDocument.GetUnits().GetFormatOptions(param.Value.Definition.UnitType);
                         float melronoVal = (float)UnitUtils.ConvertFromInternalUnits(param.Value.AsDouble(), formOptions.DisplayUnits);
-                        CMelronoID idf = AddEntityUserFieldWrapper(CMelronoUserFieldType.CSYN_USER_FIELD_TYPE_FLOAT, paramName);
+                        CMelronoID idf = AddEntityUserFieldWrapper(CMelronoUserFieldType.USER_FIELD_TYPE_FLOAT, paramName);
                         AddEntityUserFieldFloatValue(idf, (Single)melronoVal);
 
                         break;
@@ -1476,7 +1476,7 @@ namespace MELRONO
 
                         if (param.Value.Definition.ParameterType == ParameterType.YesNo)
                         {
-                            CMelronoID idb = AddEntityUserFieldWrapper(CMelronoUserFieldType.CSYN_USER_FIELD_TYPE_BOOL, paramName);
+                            CMelronoID idb = AddEntityUserFieldWrapper(CMelronoUserFieldType.USER_FIELD_TYPE_BOOL, paramName);
                             if (param.Value.AsInteger() == 0)
                             {
                                 melronoStrVal += "False";
@@ -1498,11 +1498,11 @@ namespace MELRONO
                                 Workset curentElementWorkset = m_worksetTable.GetWorkset(new WorksetId(param.Value.AsInteger()));
                                 if (curentElementWorkset == null)
                                     continue;
-                                CMelronoID ids = AddEntityUserFieldWrapper(CMelronoUserFieldType.CSYN_USER_FIELD_TYPE_STRING, paramName);
+                                CMelronoID ids = AddEntityUserFieldWrapper(CMelronoUserFieldType.USER_FIELD_TYPE_STRING, paramName);
                                 AddEntityUserFieldStringValue(ids, new CMelronoString(curentElementWorkset.Name));
                                 continue;
                             }
-                            CMelronoID idi = AddEntityUserFieldWrapper(CMelronoUserFieldType.CSYN_USER_FIELD_TYPE_INTEGER, paramName);
+                            CMelronoID idi = AddEntityUserFieldWrapper(CMelronoUserFieldType.USER_FIELD_TYPE_INTEGER, paramName);
                             melronoStrVal += param.Value.AsInteger().ToString();
                             AddEntityUserFieldIntegerValue(idi, param.Value.AsInteger());
                         }
@@ -1553,7 +1553,7 @@ namespace MELRONO
                         id = GetEntityUserField(new CMelronoString(paramName));
                         if (id == null || !id.isValid())
                         {
-                            id = AddEntityUserFieldWrapper(CMelronoUserFieldType.CSYN_USER_FIELD_TYPE_STRING, paramName);
+                            id = AddEntityUserFieldWrapper(CMelronoUserFieldType.USER_FIELD_TYPE_STRING, paramName);
                         }
                         AddEntityUserFieldStringValue(id, new CMelronoString(melronoStrVal));
                     }
@@ -1563,7 +1563,7 @@ namespace MELRONO
 
         /// <summary>
         /// A name reused with a different field type gets the type appended, for example "Length"
-        /// as integer becomes "Length.CSYN_USER_FIELD_TYPE_INTEGER". The first type seen for a name
+        /// as integer becomes "Length.USER_FIELD_TYPE_INTEGER". The first type seen for a name
         /// keeps the plain name.
         /// </summary>
         private CMelronoID AddEntityUserFieldWrapper(CMelronoUserFieldType type, string name)
@@ -1727,7 +1727,7 @@ namespace MELRONO
             melronoCamera.setPosition(new CMelronoPoint3D((float)viewOrientation.EyePosition.X, (float)viewOrientation.EyePosition.Y, (float)viewOrientation.EyePosition.Z));
             melronoCamera.setUp(new CMelronoPoint3D((float)viewOrientation.UpDirection.X, (float)viewOrientation.UpDirection.Y, (float)viewOrientation.UpDirection.Z));
             melronoCamera.setForwards(new CMelronoPoint3D((float)viewOrientation.ForwardDirection.X, (float)viewOrientation.ForwardDirection.Y, (float)viewOrientation.ForwardDirection.Z));
-            melronoCamera.setProjectionMode(CMelronoCameraProjectionMode.CSYN_CAMERA_PROJECTION_MODE_VIEWPOINT_CAMERA_PERSPECTIVE);
+            melronoCamera.setProjectionMode(CMelronoCameraProjectionMode.CAMERA_PROJECTION_PERSPECTIVE);
 
             SetCamera(melronoCamera);
 
