@@ -389,13 +389,13 @@ namespace MELRONO
                     // only transform if this is an unshared base point (most projets are like that)
                     if (basePoint.IsShared == false)
                     {
-                        // Rotation is about the vertical axis. The translation columns are in the
-                        // order east-west, elevation, north-south, each minus the minimum of the
-                        // base point's bounding box.
+                        // Rotation is about the vertical axis. The translation is east-west,
+                        // north-south, elevation, each minus the minimum of the base point's
+                        // bounding box on its own axis.
                         CMelronoTransform sceneOrigin = new CMelronoTransform((float)Math.Cos(rotation), -(float)Math.Sin(rotation), 0.0F, 0.0F,
                                                                       (float)Math.Sin(rotation), (float)Math.Cos(rotation), 0.0F, 0.0F,
                                                                       0.0F, 0.0F, 1.0F, 0.0F,
-                                                                      (float)(ew - minX), (float)(height - minY), (float)(ns - minZ), 1.0F);
+                                                                      (float)(ew - minX), (float)(ns - minY), (float)(height - minZ), 1.0F);
 
                         SetTransform(sceneOrigin);
                     }
@@ -1713,6 +1713,35 @@ namespace MELRONO
                 }
                 catch (Exception)
                 { }
+            }
+        }
+
+        /// <summary>
+        /// Each room of the current document becomes a workspace entity that holds the room's
+        /// closed shell and is placed with the document's transform.
+        /// </summary>
+        private void GetDocumentRooms(CMelronoTransform transform)
+        {
+            FilteredElementCollector collector = new FilteredElementCollector(m_currentDocument);
+            collector.OfClass(typeof(SpatialElement));
+            foreach (Element element in collector)
+            {
+                Autodesk.Revit.DB.Architecture.Room room = element as Autodesk.Revit.DB.Architecture.Room;
+                if (room == null || room.ClosedShell == null)
+                    continue;
+
+                CMelronoID roomID = OpenEntity(new CMelronoString(room.Name), new CMelronoString(room.UniqueId));
+                foreach (GeometryObject geomObj in room.ClosedShell)
+                {
+                    Solid solid = geomObj as Solid;
+                    if (null != solid)
+                    {
+                        ProcessSolid(solid, null, room.Id);
+                    }
+                }
+                SetTransform(transform);
+                MarkEntityAsWorkspace(roomID);
+                CloseEntity();
             }
         }
 
