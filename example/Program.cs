@@ -45,14 +45,14 @@ static class Program
         wall.Parameters.Insert(new Parameter(new Definition("PHASING.Phase Created"), phase.Id));
 
         // a window hosted by the wall, with a nested frame
-        var furniture = new Category("Windows");
+        var windows = new Category("Windows");
         var windowSymbol = new FamilySymbol(doc) { Name = "900 x 1200", Family = new Family(doc) { Name = "Fixed Window" } };
         windowSymbol.Geometry = new GeometryElement(Box(new XYZ(0, 0, 0), new XYZ(3, 0.2, 4), glass.Id));
-        var window = new FamilyInstance(doc) { Name = "900 x 1200", Category = furniture, Symbol = windowSymbol, Host = wall };
+        var window = new FamilyInstance(doc) { Name = "900 x 1200", Category = windows, Symbol = windowSymbol, Host = wall };
         window.Geometry = new GeometryElement(new GeometryInstance(windowSymbol, Translation(5, 0.2, 3)));
         var frameSymbol = new FamilySymbol(doc) { Name = "Frame", Family = new Family(doc) { Name = "Window Frame" } };
         frameSymbol.Geometry = new GeometryElement(Box(new XYZ(0, 0, 0), new XYZ(3.2, 0.1, 0.2), ElementId.InvalidElementId));
-        var frame = new FamilyInstance(doc) { Name = "Frame", Category = furniture, Symbol = frameSymbol, SuperComponent = window };
+        var frame = new FamilyInstance(doc) { Name = "Frame", Category = windows, Symbol = frameSymbol, SuperComponent = window };
         frame.Geometry = new GeometryElement(new GeometryInstance(frameSymbol, Translation(4.9, 0.2, 2.9)));
 
         // a part cut from the wall, a model line and the project base point

@@ -99,6 +99,8 @@ namespace MELRONO.Tests
             hiddenCategory.Category.Parent.set_Visible(view, false);
             Element hiddenForNow = model.Add("Doors", "Single", "900", Model.Solid(ElementId.InvalidElementId));
             view.HideElementsTemporary(new List<ElementId> { hiddenForNow.Id });
+            Element hidden = model.Add("Windows", "Fixed", "900", Model.Solid(ElementId.InvalidElementId));
+            view.HideElements(new List<ElementId> { hidden.Id });
             Document linked = new Document("Structure") { IsLinked = true };
             model.App.Documents.Insert(linked);
             Element column = Model.Add(linked, "Columns", "Column", "Column", Model.Solid(ElementId.InvalidElementId));
@@ -114,6 +116,7 @@ namespace MELRONO.Tests
                 Assert.DoesNotContain("include", Scene.Element(scene, element));
             }
             Assert.DoesNotContain("shell", Scene.Included(scene, Scene.Element(scene, floor)));
+            Assert.DoesNotContain(hidden.UniqueId, scene);
         }
 
         [Fact]
