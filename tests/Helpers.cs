@@ -59,7 +59,9 @@ namespace MELRONO.Tests
         public string Export()
         {
             string file = Path.GetTempFileName();
+            // a failed export's message box is closed, so that the test fails and does not wait
             using (DataGenerator generator = Generator())
+            using (Ui.WhenOpen(form => form.Text == RevitExportResource.MESSAGE_BOX_TITLE, form => form.Close()))
             {
                 Assert.Equal(DialogResult.OK, generator.LevelSelector());
                 Assert.Equal(DataGenerator.GeneratorStatus.SUCCESS, generator.SaveSPFile(file));
