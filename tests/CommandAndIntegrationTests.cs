@@ -111,10 +111,10 @@ namespace MELRONO.Tests
         }
 
         [Fact]
-        public void UnwritablePathOrAViewThatIsNot3DReportsTheErrorAndFails()
+        public void UnwritablePathReportsTheErrorAndFailsWhileAViewThatIsNot3DExports()
         {
             Model model = new Model();
-            model.Add("Walls", "Basic Wall", "Generic", Model.Solid(ElementId.InvalidElementId));
+            Element wall = model.Add("Walls", "Basic Wall", "Generic", Model.Solid(ElementId.InvalidElementId));
             int reported = 0;
             Func<string, DataGenerator.GeneratorStatus> export = file =>
             {
@@ -126,11 +126,16 @@ namespace MELRONO.Tests
             };
 
             Assert.Equal(DataGenerator.GeneratorStatus.FAILURE, export("/nonexistent/tower.sp"));
+            Assert.Equal(1, reported);
+
+            // a plan or a section has no camera, and its elements keep their geometry
             model.Doc.ActiveView = new Autodesk.Revit.DB.View(model.Doc);
             string target = Path.GetTempFileName();
-            Assert.Equal(DataGenerator.GeneratorStatus.FAILURE, export(target));
-            Assert.Equal(2, reported);
-            Assert.Equal("", File.ReadAllText(target));
+            Assert.Equal(DataGenerator.GeneratorStatus.SUCCESS, export(target));
+            string scene = File.ReadAllText(target);
+            Assert.DoesNotContain("camera", scene);
+            Assert.Contains("shell vertices", Scene.Included(scene, Scene.Element(scene, wall)));
+            Assert.Equal(1, reported);
             File.Delete(target);
         }
 

@@ -30,7 +30,7 @@ namespace MELRONO.Tests
         {
             Model model = new Model("Tower");
             Element wall = model.Add("Walls", "Basic Wall", "Generic", Model.Solid(ElementId.InvalidElementId));
-            Element column = Model.Add(Link(model, "Structure", Translation(1, 2, 3)), "Columns", "Column", "Column");
+            Element column = Model.Add(Link(model, "Structure", Translation(1, 2, 3)), "Columns", "Column", "Column", Model.Solid(ElementId.InvalidElementId));
 
             string scene = model.Export();
 
@@ -39,6 +39,8 @@ namespace MELRONO.Tests
             string linked = Scene.Block(scene, "\"Structure - linked\"");
             Assert.Contains(column.UniqueId, linked);
             Assert.Equal(new float[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 1, 2, 3, 1 }, Scene.Transform(linked));
+            // the linked element keeps its geometry
+            Assert.Contains("shell vertices", Scene.Included(scene, Scene.Element(scene, column)));
         }
 
         [Fact]

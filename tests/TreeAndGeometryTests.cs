@@ -101,17 +101,13 @@ namespace MELRONO.Tests
             view.HideElementsTemporary(new List<ElementId> { hiddenForNow.Id });
             Element hidden = model.Add("Windows", "Fixed", "900", Model.Solid(ElementId.InvalidElementId));
             view.HideElements(new List<ElementId> { hidden.Id });
-            Document linked = new Document("Structure") { IsLinked = true };
-            model.App.Documents.Insert(linked);
-            Element column = Model.Add(linked, "Columns", "Column", "Column", Model.Solid(ElementId.InvalidElementId));
-            new RevitLinkInstance(model.Doc, linked, Transform.Identity).ChangeTypeId(new RevitLinkType(model.Doc) { Name = "Structure" }.Id);
             Solid broken = new Solid();
             broken.Faces.Append(new Face(new Mesh(new[] { new XYZ(0, 0, 0), new XYZ(1, 0, 0), new XYZ(0, 1, 0) }, 1, 2, 3)));
             Element floor = model.Add("Floors", "Floor", "Generic", broken);
 
             string scene = model.Export();
 
-            foreach (Element element in new[] { hiddenCategory, hiddenForNow, column })
+            foreach (Element element in new[] { hiddenCategory, hiddenForNow })
             {
                 Assert.DoesNotContain("include", Scene.Element(scene, element));
             }

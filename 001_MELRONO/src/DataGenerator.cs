@@ -1673,7 +1673,8 @@ namespace MELRONO
                 }
                 catch (Exception)
                 {
-                    // this fails for section view without 3d
+                    // this fails for section view without 3d, and then there is no list
+                    elements = null;
                 }
             }
         }
@@ -1748,6 +1749,9 @@ namespace MELRONO
         private void ProcessActiveViewCamera()
         {
             View3D threeDView = m_activeView as View3D;
+            // a plan or a section has no camera
+            if (threeDView == null)
+                return;
             ViewOrientation3D viewOrientation = threeDView.GetOrientation();
             if (viewOrientation == null)
                 return;
@@ -1917,11 +1921,11 @@ namespace MELRONO
             }
 
             // check GetAllElementsTroughCustomExporter
-            if (hidden == false && ignoreVisibilityList == false)
+            if (hidden == false && ignoreVisibilityList == false && m_visibleElements != null && m_currentDocument.IsLinked == false)
             {
-                // An element that is not in the custom exporter's list counts as hidden. If the
-                // export failed (a non-3D view), the list is empty and every element checked
-                // against it is treated as hidden.
+                // An element that is not in the custom exporter's list counts as hidden. The list
+                // holds the master document's elements only, and there is none when the export
+                // failed (a non-3D view), so linked elements and such views are not checked.
                 hidden = !m_visibleElements.Exists(x => x == e.Id);                
             }
 
