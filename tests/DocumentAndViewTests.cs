@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Architecture;
@@ -60,6 +61,11 @@ namespace MELRONO.Tests
 
             float[] root = Scene.Transform(Scene.Block(scene, "\"Tower\" uid \"0\""));
             Assert.Equal(new float[] { 0, -1, 0, 0, 1, 0, 0, 0, 0, 0, 1, 0, 99, 48, 7, 1 }, root, new Close());
+
+            // a base point that the view does not show has no bounding box, and no offset to take off
+            basePoint.BoundingBox = null;
+            root = Scene.Transform(Scene.Block(model.Export(), "\"Tower\" uid \"0\""));
+            Assert.Equal(new float[] { 100, 50, 10 }, root.Skip(12).Take(3), new Close());
         }
 
         [Fact]

@@ -380,11 +380,12 @@ namespace MELRONO
                     // set transformations
                     double rotation = angle;
 
-                    // get bounding box for calibration model
+                    // get bounding box for calibration model; there is none when the view does not
+                    // show the base point, and then no offset to take off
                     BoundingBoxXYZ boxBasePoint = basePoint.get_BoundingBox(m_activeView);
-                    double minX = boxBasePoint.Min.X;
-                    double minY = boxBasePoint.Min.Y;
-                    double minZ = boxBasePoint.Min.Z;
+                    double minX = boxBasePoint != null ? boxBasePoint.Min.X : 0.0;
+                    double minY = boxBasePoint != null ? boxBasePoint.Min.Y : 0.0;
+                    double minZ = boxBasePoint != null ? boxBasePoint.Min.Z : 0.0;
 
                     // only transform if this is an unshared base point (most projets are like that)
                     if (basePoint.IsShared == false)
