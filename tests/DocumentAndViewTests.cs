@@ -31,7 +31,10 @@ namespace MELRONO.Tests
         {
             Model model = new Model("Tower");
             Element wall = model.Add("Walls", "Basic Wall", "Generic", Model.Solid(ElementId.InvalidElementId));
-            Element column = Model.Add(Link(model, "Structure", Translation(1, 2, 3)), "Columns", "Column", "Column", Model.Solid(ElementId.InvalidElementId));
+            Workset.Create(model.Doc, "Shell");
+            Document structure = Link(model, "Structure", Translation(1, 2, 3));
+            Element column = Model.Add(structure, "Columns", "Column", "Column", Model.Solid(ElementId.InvalidElementId));
+            column.Parameters.Insert(new Parameter(new Definition("Workset"), Workset.Create(structure, "Frame").Id.IntegerValue));
 
             string scene = model.Export();
 
@@ -40,8 +43,9 @@ namespace MELRONO.Tests
             string linked = Scene.Block(scene, "\"Structure - linked\"");
             Assert.Contains(column.UniqueId, linked);
             Assert.Equal(new float[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 1, 2, 3, 1 }, Scene.Transform(linked));
-            // the linked element keeps its geometry
+            // the linked element keeps its geometry, and its workset is named from its own document
             Assert.Contains("shell vertices", Scene.Included(scene, Scene.Element(scene, column)));
+            Assert.Contains("field \"Workset\" = \"Frame\"", Scene.Element(scene, column));
         }
 
         [Fact]

@@ -250,8 +250,9 @@ namespace MELRONO
                     bOpened = true;
                 }
 
-                // keep track of phases
+                // keep track of phases and worksets
                 m_currentDocPhases = m_currentDocument.Phases;
+                m_worksetTable = m_currentDocument.GetWorksetTable();
 
                 // get the elements flat ids segregated by types
                 SortedDictionary<string, SortedDictionary<string, SortedDictionary<string, List<string>>>> sortedElements =
@@ -1492,8 +1493,7 @@ namespace MELRONO
                         else
                         { 
                             // The workset parameter is stored as an integer id, so it is resolved
-                            // to its name through the workset table of the document the generator
-                            // was created with.
+                            // to its name through the workset table of the document being exported.
                             if (paramName == "Workset")
                             {
                                 Workset curentElementWorkset = m_worksetTable.GetWorkset(new WorksetId(param.Value.AsInteger()));
