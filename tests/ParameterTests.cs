@@ -20,6 +20,7 @@ namespace MELRONO.Tests
             Workset workset = Workset.Create(model.Doc, "Shell");
             Element wall = model.Add("Walls", "Basic Wall", "Generic", Model.Solid(ElementId.InvalidElementId));
             wall.Parameters.Insert(new Parameter(new Definition("Length") { UnitType = UnitType.UT_Length }, 10.0));
+            wall.Parameters.Insert(new Parameter(new Definition("Factor"), 0.5));
             wall.Parameters.Insert(new Parameter(new Definition("Layers"), 3));
             wall.Parameters.Insert(new Parameter(new Definition("Structural") { ParameterType = ParameterType.YesNo }, 1));
             wall.Parameters.Insert(new Parameter(new Definition("Mark"), "W-01"));
@@ -37,6 +38,7 @@ namespace MELRONO.Tests
 
             string fields = Scene.Element(scene, wall);
             Assert.Contains("field \"Length\" = 3.048", fields);
+            Assert.Contains("field \"Factor\" = 0.5", fields);
             Assert.Contains("field \"Layers\" = 3", fields);
             Assert.Contains("field \"Structural\" = true", fields);
             Assert.Contains("field \"Mark\" = \"W-01\"", fields);

@@ -1456,9 +1456,14 @@ namespace MELRONO
                     case StorageType.Double:
                         // The value is converted from Revit internal units to the document's
                         // display units for that unit type, so the number written matches what the
-                        // Revit UI shows.
-                        FormatOptions formOptions = m_ActiveDocument.GetUnits().GetFormatOptions(param.Value.Definition.UnitType);
-                        float melronoVal = (float)UnitUtils.ConvertFromInternalUnits(param.Value.AsDouble(), formOptions.DisplayUnits);
+                        // Revit UI shows. An undefined or custom unit type has no display units, so
+                        // that value is written as stored.
+                        float melronoVal = (float)param.Value.AsDouble();
+                        if (UnitUtils.IsValidUnitType(param.Value.Definition.UnitType))
+                        {
+                            FormatOptions formOptions = m_ActiveDocument.GetUnits().GetFormatOptions(param.Value.Definition.UnitType);
+                            melronoVal = (float)UnitUtils.ConvertFromInternalUnits(param.Value.AsDouble(), formOptions.DisplayUnits);
+                        }
                         CMelronoID idf = AddEntityUserFieldWrapper(CMelronoUserFieldType.USER_FIELD_TYPE_FLOAT, paramName);
                         AddEntityUserFieldFloatValue(idf, (Single)melronoVal);
 

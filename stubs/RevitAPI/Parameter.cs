@@ -135,13 +135,17 @@ namespace Autodesk.Revit.DB
         public DisplayUnitType DisplayUnits { get; }
     }
 
-    /// <summary>A unit type without format options set shows its values as they are stored.</summary>
+    /// <summary>A unit type without format options set shows its values as they are stored; one that is not valid has none.</summary>
     public class Units
     {
         private readonly Dictionary<UnitType, FormatOptions> m_formatOptions = new Dictionary<UnitType, FormatOptions>();
 
         public FormatOptions GetFormatOptions(UnitType unitType)
         {
+            if (!UnitUtils.IsValidUnitType(unitType))
+            {
+                throw new ArgumentException("unitType is an invalid unit type.", "unitType");
+            }
             FormatOptions options;
             return m_formatOptions.TryGetValue(unitType, out options) ? options : new FormatOptions(DisplayUnitType.DUT_GENERAL);
         }
@@ -154,6 +158,11 @@ namespace Autodesk.Revit.DB
 
     public static class UnitUtils
     {
+        public static bool IsValidUnitType(UnitType unitType)
+        {
+            return unitType != UnitType.UT_Undefined;
+        }
+
         public static double ConvertFromInternalUnits(double value, DisplayUnitType displayUnit)
         {
             switch (displayUnit)
