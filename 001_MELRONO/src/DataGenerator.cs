@@ -83,8 +83,8 @@ namespace MELRONO
         }
 
         /// <summary>
-        /// Returns SUCCESS only when both the import and the file write succeed. On a cancel or an
-        /// exception the file is left unclosed and a message box is shown.
+        /// Returns SUCCESS only when both the import and the file write succeed. The file is closed
+        /// in every case, and an exception also shows a message box.
         /// </summary>
         public GeneratorStatus SaveSPFile(string fileName)
         {
@@ -110,6 +110,7 @@ namespace MELRONO
             {
                 MessageBox.Show(RevitExportResource.ERR_SECURITY_EXCEPTION, RevitExportResource.MESSAGE_BOX_TITLE,
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                m_Writer.CloseFile();
                 m_RevitExportCancel.Close();
                 ret = GeneratorStatus.FAILURE;
             }
@@ -118,6 +119,7 @@ namespace MELRONO
                 e.StackTrace.ToString();
                 MessageBox.Show(RevitExportResource.ERR_EXCEPTION, RevitExportResource.MESSAGE_BOX_TITLE,
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                m_Writer.CloseFile();
                 m_RevitExportCancel.Close();
                 ret = GeneratorStatus.FAILURE;
             }
@@ -855,7 +857,7 @@ namespace MELRONO
                         GeometryInstance geomInst = geomObj as GeometryInstance;
                         if (null != geomInst)
                         {
-                            scannedElement = ProcessInstance(geomInst);
+                            scannedElement = ProcessInstance(geomInst) || scannedElement;
                         }
                     }
                 }
