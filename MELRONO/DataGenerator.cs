@@ -198,7 +198,7 @@ namespace MELRONO
             m_RevitExportCancel.Show();
 
             // get all elements from the active view, all elements in links are excluded
-            GetAllElementsTroughCustomExporter(ref m_visibleElements);
+            GetAllElementsThroughCustomExporter(ref m_visibleElements);
 
             // generate the import list
             DataGenerator.DocumentListItem masterListItem;
@@ -239,16 +239,16 @@ namespace MELRONO
                     if (customDocName.Length == 0)
                         customDocName = "Untitled Document";
 
-                    string lonkNodeName;
+                    string linkNodeName;
                     if (documentIndex > 1)
                     {
-                        lonkNodeName = customDocName + " - linked";
+                        linkNodeName = customDocName + " - linked";
                     }
                     else
                     {
-                        lonkNodeName = customDocName + " - master";
+                        linkNodeName = customDocName + " - master";
                     }
-                    OpenEntity(new CMelronoString(lonkNodeName), new CMelronoString(lonkNodeName));
+                    OpenEntity(new CMelronoString(linkNodeName), new CMelronoString(linkNodeName));
                     bOpened = true;
                 }
 
@@ -503,14 +503,14 @@ namespace MELRONO
         {
             //Category
             Category curr_cat = el.Category;
-            string curr_family = "Other";
+            string curr_category_name = "Other";
             if (curr_cat != null)
             {
-                curr_family = curr_cat.Name;
+                curr_category_name = curr_cat.Name;
             }
 
-            bool split_version = true;
-            string curr_sub_category = curr_family;
+            bool no_family_name = true;
+            string curr_family_name = curr_category_name;
 
             //FamilyInstance
             FamilyInstance fam_inst = el as FamilyInstance;
@@ -523,8 +523,8 @@ namespace MELRONO
                     Family fam = fam_symb.Family;
                     if (fam != null)
                     {
-                        curr_sub_category = fam.Name;
-                        split_version = false;
+                        curr_family_name = fam.Name;
+                        no_family_name = false;
                     }
                 }
             }
@@ -534,38 +534,38 @@ namespace MELRONO
                 Parameter pa = el.get_Parameter(BuiltInParameter.SYMBOL_FAMILY_NAME_PARAM);
                 if (pa != null && pa.AsString() != null && pa.AsString().Length > 0)
                 {
-                    curr_sub_category = pa.AsString();
-                    split_version = false;
+                    curr_family_name = pa.AsString();
+                    no_family_name = false;
                 }
             }
 
             //Types
-            string curr_type_name = curr_sub_category;
+            string curr_type_name = curr_family_name;
             ElementType curr_type = null;
             curr_type = doc.GetElement(el.GetTypeId()) as ElementType;
             if (curr_type != null)
             {
                 curr_type_name = curr_type.Name;
                 // The type's FamilyName is used only when no family name was found above.
-                if (split_version)
+                if (no_family_name)
                 {
-                    curr_sub_category = curr_type.FamilyName;
+                    curr_family_name = curr_type.FamilyName;
                 }
             }
 
             bool ret = true;
 
-            if (curr_family != null)
+            if (curr_category_name != null)
             {
-                category = curr_family;
+                category = curr_category_name;
             }
             else
             {
                 ret = false;
             }
-            if (curr_sub_category != null)
+            if (curr_family_name != null)
             {
-                family = curr_sub_category;
+                family = curr_family_name;
             }
             else
             {
@@ -637,9 +637,9 @@ namespace MELRONO
             //Category
             string curr_cat = "";
             curr_cat = part.get_Parameter(BuiltInParameter.DPART_ORIGINAL_CATEGORY).AsString();
-            string curr_sub_category = curr_cat;
-            curr_sub_category = part.get_Parameter(BuiltInParameter.DPART_ORIGINAL_FAMILY).AsString();
-            string curr_type_name = curr_sub_category;
+            string curr_family_name = curr_cat;
+            curr_family_name = part.get_Parameter(BuiltInParameter.DPART_ORIGINAL_FAMILY).AsString();
+            string curr_type_name = curr_family_name;
             curr_type_name = part.get_Parameter(BuiltInParameter.DPART_ORIGINAL_TYPE).AsString();
 
             bool ret = true;
@@ -652,9 +652,9 @@ namespace MELRONO
             {
                 ret = false;
             }
-            if (curr_sub_category != null)
+            if (curr_family_name != null)
             {
-                family = curr_sub_category;
+                family = curr_family_name;
             }
             else
             {
@@ -1667,7 +1667,7 @@ namespace MELRONO
             }
         }
 
-        private void GetAllElementsTroughCustomExporter(ref List<ElementId> elements)
+        private void GetAllElementsThroughCustomExporter(ref List<ElementId> elements)
         {
             ExportContext exportContext = new ExportContext(m_currentDocument);
             using (CustomExporter exporter = new CustomExporter(m_currentDocument, exportContext))
@@ -1689,9 +1689,9 @@ namespace MELRONO
 
         private void GetLinkedModels(Document doc, ref List<DocumentListItem> linksList)
         {
-            FilteredElementCollector basepointCollector = new FilteredElementCollector(doc);
-            basepointCollector.OfClass(typeof(RevitLinkInstance));
-            foreach (Element element in basepointCollector)
+            FilteredElementCollector linkCollector = new FilteredElementCollector(doc);
+            linkCollector.OfClass(typeof(RevitLinkInstance));
+            foreach (Element element in linkCollector)
             {
                 try
                 {
@@ -1928,7 +1928,7 @@ namespace MELRONO
                 }
             }
 
-            // check GetAllElementsTroughCustomExporter
+            // check GetAllElementsThroughCustomExporter
             if (hidden == false && ignoreVisibilityList == false && m_visibleElements != null && m_currentDocument.IsLinked == false)
             {
                 // An element that is not in the custom exporter's list counts as hidden. The list
@@ -1950,15 +1950,15 @@ namespace MELRONO
                 if (Properties.Settings.Default.s_levelManualSelection == true)
                 {
                     m_selectedLevels = new List<String>();
-                    LevelSelectorForm layerForm = new LevelSelectorForm(ref m_selectedLevels);
+                    LevelSelectorForm levelForm = new LevelSelectorForm(ref m_selectedLevels);
                     foreach (KeyValuePair<double, List<string>> level in m_levels)
                     {
                         foreach (string name in level.Value)
                         {
-                            layerForm.checkedListBoxLevels.Items.Add(name);
+                            levelForm.checkedListBoxLevels.Items.Add(name);
                         }
                     }
-                    DialogResult dialogResult = layerForm.ShowDialog();
+                    DialogResult dialogResult = levelForm.ShowDialog();
 
                     // stop if the user did not confirm
                     if (System.Windows.Forms.DialogResult.OK != dialogResult)
@@ -1966,7 +1966,7 @@ namespace MELRONO
                         return dialogResult;
                     }
 
-                    // keep only the selected layers
+                    // keep only the selected levels
                     for (int i = 0; i < m_levels.Count; )
                     {
                         for (int k = 0; k < m_levels.ElementAt(i).Value.Count; )
