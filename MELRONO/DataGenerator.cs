@@ -114,9 +114,8 @@ namespace MELRONO
                 m_RevitExportCancel.Close();
                 ret = GeneratorStatus.FAILURE;
             }
-            catch (System.Exception e)
+            catch (System.Exception)
             {
-                e.StackTrace.ToString();
                 MessageBox.Show(RevitExportResource.ERR_EXCEPTION, RevitExportResource.MESSAGE_BOX_TITLE,
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 m_Writer.CloseFile();
@@ -329,8 +328,7 @@ namespace MELRONO
                     double ns = 0.0;
                     double height = 0.0;
 
-                    Parameter param = null;
-                    param = basePoint.get_Parameter(BuiltInParameter.BASEPOINT_ANGLETON_PARAM);
+                    Parameter param = basePoint.get_Parameter(BuiltInParameter.BASEPOINT_ANGLETON_PARAM);
                     if (param != null)
                     {
                         if (basePoint.IsShared == false)
@@ -380,9 +378,6 @@ namespace MELRONO
                         }
                     }
                     
-                    // set transformations
-                    double rotation = angle;
-
                     // get bounding box for calibration model; there is none when the view does not
                     // show the base point, and then no offset to take off
                     BoundingBoxXYZ boxBasePoint = basePoint.get_BoundingBox(m_activeView);
@@ -396,8 +391,8 @@ namespace MELRONO
                         // Rotation is about the vertical axis. The translation is east-west,
                         // north-south, elevation, each minus the minimum of the base point's
                         // bounding box on its own axis.
-                        CMelronoTransform sceneOrigin = new CMelronoTransform((float)Math.Cos(rotation), -(float)Math.Sin(rotation), 0.0F, 0.0F,
-                                                                      (float)Math.Sin(rotation), (float)Math.Cos(rotation), 0.0F, 0.0F,
+                        CMelronoTransform sceneOrigin = new CMelronoTransform((float)Math.Cos(angle), -(float)Math.Sin(angle), 0.0F, 0.0F,
+                                                                      (float)Math.Sin(angle), (float)Math.Cos(angle), 0.0F, 0.0F,
                                                                       0.0F, 0.0F, 1.0F, 0.0F,
                                                                       (float)(ew - minX), (float)(ns - minY), (float)(height - minZ), 1.0F);
 
@@ -541,8 +536,7 @@ namespace MELRONO
 
             //Types
             string curr_type_name = curr_family_name;
-            ElementType curr_type = null;
-            curr_type = doc.GetElement(el.GetTypeId()) as ElementType;
+            ElementType curr_type = doc.GetElement(el.GetTypeId()) as ElementType;
             if (curr_type != null)
             {
                 curr_type_name = curr_type.Name;
@@ -635,12 +629,9 @@ namespace MELRONO
         private bool GetPartCategoryFamilyType(Part part, Document doc, ref string category, ref string family, ref string familyType)
         {
             //Category
-            string curr_cat = "";
-            curr_cat = part.get_Parameter(BuiltInParameter.DPART_ORIGINAL_CATEGORY).AsString();
-            string curr_family_name = curr_cat;
-            curr_family_name = part.get_Parameter(BuiltInParameter.DPART_ORIGINAL_FAMILY).AsString();
-            string curr_type_name = curr_family_name;
-            curr_type_name = part.get_Parameter(BuiltInParameter.DPART_ORIGINAL_TYPE).AsString();
+            string curr_cat = part.get_Parameter(BuiltInParameter.DPART_ORIGINAL_CATEGORY).AsString();
+            string curr_family_name = part.get_Parameter(BuiltInParameter.DPART_ORIGINAL_FAMILY).AsString();
+            string curr_type_name = part.get_Parameter(BuiltInParameter.DPART_ORIGINAL_TYPE).AsString();
 
             bool ret = true;
 
@@ -799,7 +790,7 @@ namespace MELRONO
                                                        select viewElem;
 
             if (viewsWithActiveName.Count() > 0)
-                return (viewsWithActiveName.First() as Autodesk.Revit.DB.View).Id;
+                return viewsWithActiveName.First().Id;
 
             return ElementId.InvalidElementId;
         }
@@ -868,13 +859,11 @@ namespace MELRONO
                 // the next time it is met.
                 if (m_Includes.ContainsKey(element.UniqueId) == false)
                 {
-                    CMelronoID curInclude = new CMelronoID();
-
                     // OpenIncludeLibrary/CloseIncludeLibrary must wrap this OpenEntity/CloseEntity
                     // pair, so that the geometry goes into the library and not into the current
                     // tree node.
                     OpenIncludeLibrary();
-                    curInclude = OpenEntity();
+                    CMelronoID curInclude = OpenEntity();
                     scannedElement = ProcessGeometry(element) || scannedElement;
                     CloseEntity();
                     CloseIncludeLibrary();
@@ -910,9 +899,7 @@ namespace MELRONO
                 return false;
             }
 
-            GeometryElement geomElement = null;
-
-            geomElement = element.get_Geometry(m_ViewOptions);
+            GeometryElement geomElement = element.get_Geometry(m_ViewOptions);
 
             if (null == geomElement)
             {
@@ -1092,7 +1079,6 @@ namespace MELRONO
             try
             {
                 CMelronoPoint3DArray cMelronoPoints3D = new CMelronoPoint3DArray();
-                CMelronoIntArray cMelronoFaces = new CMelronoIntArray();
 
                 // global vertices
                 IList<XYZ> vertices = mesh.Vertices;
@@ -1157,14 +1143,13 @@ namespace MELRONO
                     return false;
                 }
 
-                cMelronoFaces = new CMelronoIntArray(faceData);
+                CMelronoIntArray cMelronoFaces = new CMelronoIntArray(faceData);
 
                 OpenEntity();
 
-                CMelronoMaterial myMat = new CMelronoMaterial();
-                // The material comes from the face's material id, or, when that id is -1, from the
-                // parent element. See MelronoMaterialByMaterialElementID.
-                myMat = MelronoMaterialByMaterialElementID(materialElementId, parentElementId);
+                // The material comes from the face's material id, or, when that id is invalid, from
+                // the parent element. See MelronoMaterialByMaterialElementID.
+                CMelronoMaterial myMat = MelronoMaterialByMaterialElementID(materialElementId, parentElementId);
                 SetMaterial(myMat);
 
                 InsertShell(new CMelronoShell(cMelronoPoints3D, cMelronoFaces));
@@ -1243,9 +1228,9 @@ namespace MELRONO
             CMelronoMaterial melronoMaterial = new CMelronoMaterial();
             try
             {
-                // An id of -1 means the face has no own material. The fallback order is: the first
+                // An invalid id means the face has no own material. The fallback order is: the first
                 // valid material of the family symbol, then the category material, then white.
-                if (-1 == materialElementId.IntegerValue)
+                if (materialElementId == ElementId.InvalidElementId)
                 {
                     bool hasMaterial = true;
                     FamilyInstance curElementFamily = m_currentDocument.GetElement(parentElementId) as FamilyInstance;
@@ -1255,7 +1240,7 @@ namespace MELRONO
                         ICollection<ElementId> materialIds = curElementFamilySymbol.GetMaterialIds(true);
                         foreach (ElementId familyMaterialId in materialIds)
                         {
-                            if (familyMaterialId.IntegerValue != -1 && familyMaterialId != null)
+                            if (familyMaterialId != ElementId.InvalidElementId && familyMaterialId != null)
                             {
                                 Material validMaterial = m_currentDocument.GetElement(familyMaterialId) as Material;
                                 if (validMaterial != null)
@@ -1266,7 +1251,7 @@ namespace MELRONO
                                     // grey transmission colour. The colour channels are 0..255
                                     // scaled to 0..1, so 255 becomes 1.0.
                                     float transparency = validMaterial.Transparency / 100f;
-                                    CMelronoColorRGB diffuseColor = new CMelronoColorRGB((float)validMaterial.Color.Red / 255.0f, (float)validMaterial.Color.Green / 255.0f, (float)validMaterial.Color.Blue / 255.0f);
+                                    CMelronoColorRGB diffuseColor = new CMelronoColorRGB(validMaterial.Color.Red / 255.0f, validMaterial.Color.Green / 255.0f, validMaterial.Color.Blue / 255.0f);
                                     CMelronoColorRGB transmitedColor = new CMelronoColorRGB(transparency, transparency, transparency);
                                     melronoMaterial.setDiffuse(diffuseColor);
                                     melronoMaterial.setTransmission(transmitedColor);
@@ -1284,14 +1269,14 @@ namespace MELRONO
                             if (materialCategory != null)
                             {
                                 Material curElementCategoryMaterial = materialCategory.Material;
-                                if (curElementCategoryMaterial != null && curElementCategoryMaterial.Id.IntegerValue != -1)
+                                if (curElementCategoryMaterial != null && curElementCategoryMaterial.Id != ElementId.InvalidElementId)
                                 {
                                     hasMaterial = false;
 
                                     float transparency = curElementCategoryMaterial.Transparency / 100f;
-                                    CMelronoColorRGB diffuseColor = new CMelronoColorRGB((float)curElementCategoryMaterial.Color.Red / 255.0f,
-                                                                              (float)curElementCategoryMaterial.Color.Green / 255.0f,
-                                                                              (float)curElementCategoryMaterial.Color.Blue / 255.0f);
+                                    CMelronoColorRGB diffuseColor = new CMelronoColorRGB(curElementCategoryMaterial.Color.Red / 255.0f,
+                                                                              curElementCategoryMaterial.Color.Green / 255.0f,
+                                                                              curElementCategoryMaterial.Color.Blue / 255.0f);
                                     CMelronoColorRGB transmitedColor = new CMelronoColorRGB(transparency, transparency, transparency);
                                     melronoMaterial.setDiffuse(diffuseColor);
                                     melronoMaterial.setTransmission(transmitedColor);
@@ -1314,7 +1299,7 @@ namespace MELRONO
                     {
                         float transparency = validMaterial.Transparency / 100f;
 
-                        CMelronoColorRGB diffuseColor = new CMelronoColorRGB((float)validMaterial.Color.Red / 255.0f, (float)validMaterial.Color.Green / 255.0f, (float)validMaterial.Color.Blue / 255.0f);
+                        CMelronoColorRGB diffuseColor = new CMelronoColorRGB(validMaterial.Color.Red / 255.0f, validMaterial.Color.Green / 255.0f, validMaterial.Color.Blue / 255.0f);
                         CMelronoColorRGB transmitedColor = new CMelronoColorRGB(transparency, transparency, transparency);
                         melronoMaterial.setDiffuse(diffuseColor);
                         melronoMaterial.setTransmission(transmitedColor);
@@ -1337,10 +1322,6 @@ namespace MELRONO
                 return false;
 
             OpenEntity();
-            
-            CMelronoMaterial myMat = new CMelronoMaterial();
-
-            myMat.setDiffuse(new CMelronoColorRGB(0.0f, 0.0f, 0.0f));
 
             Autodesk.Revit.DB.Face face;
             for (int i = 0; i < facesArray.Size; i++)
@@ -1384,7 +1365,7 @@ namespace MELRONO
             {
                 try
                 {
-                    elementParams.Add(param.Definition.Name.ToString(), param);
+                    elementParams.Add(param.Definition.Name, param);
                 }
                 catch { }
             }
@@ -1404,7 +1385,7 @@ namespace MELRONO
                         {
                             // Prefixes keep type and symbol parameters from colliding with
                             // instance parameters of the same name.
-                            elementParams.Add("Family Parameter: " + param.Definition.Name.ToString(), param);
+                            elementParams.Add("Family Parameter: " + param.Definition.Name, param);
                         }
                         catch { }
                     }
@@ -1419,7 +1400,7 @@ namespace MELRONO
                     {
                         try
                         {
-                            elementParams.Add("Type Parameter: " + param.Definition.Name.ToString(), param);
+                            elementParams.Add("Type Parameter: " + param.Definition.Name, param);
                         }
                         catch { }
                     }
@@ -1467,7 +1448,7 @@ namespace MELRONO
                             melronoVal = (float)UnitUtils.ConvertFromInternalUnits(param.Value.AsDouble(), formOptions.DisplayUnits);
                         }
                         CMelronoID idf = AddEntityUserFieldWrapper(CMelronoUserFieldType.USER_FIELD_TYPE_FLOAT, paramName);
-                        AddEntityUserFieldFloatValue(idf, (Single)melronoVal);
+                        AddEntityUserFieldFloatValue(idf, melronoVal);
 
                         break;
                     case StorageType.ElementId:
@@ -1556,9 +1537,7 @@ namespace MELRONO
                 {
                     if (valueSet && !skipParameter(paramName))
                     {
-                        CMelronoID id = null;
-
-                        id = GetEntityUserField(new CMelronoString(paramName));
+                        CMelronoID id = GetEntityUserField(new CMelronoString(paramName));
                         if (id == null || !id.isValid())
                         {
                             id = AddEntityUserFieldWrapper(CMelronoUserFieldType.USER_FIELD_TYPE_STRING, paramName);
@@ -1657,7 +1636,7 @@ namespace MELRONO
                     Element currentElement = document.GetElement(deletedElementID);
                     if (currentElement != null && currentElement.UniqueId != element.UniqueId)
                     {
-                        affectedIDs += currentElement.UniqueId.ToString() + ";";
+                        affectedIDs += currentElement.UniqueId + ";";
                     }
                 }
                 if (affectedIDs.Length > 0)
