@@ -77,8 +77,6 @@ namespace MELRONO
                 m_filters = new Dictionary<string, ICollection<ElementId>>();
                 m_documents = new List<DocumentListItem>();
                 m_visibleElements = new List<ElementId>();
-
-                m_worksetTable = doc.GetWorksetTable();
             }
         }
 
@@ -103,14 +101,11 @@ namespace MELRONO
                 {
                     ret = GeneratorStatus.SUCCESS; // success
                 }
-                // Close it
-                m_Writer.CloseFile();
             }
             catch (System.Security.SecurityException)
             {
                 MessageBox.Show(RevitExportResource.ERR_SECURITY_EXCEPTION, RevitExportResource.MESSAGE_BOX_TITLE,
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                m_Writer.CloseFile();
                 m_RevitExportCancel.Close();
                 ret = GeneratorStatus.FAILURE;
             }
@@ -118,9 +113,13 @@ namespace MELRONO
             {
                 MessageBox.Show(RevitExportResource.ERR_EXCEPTION, RevitExportResource.MESSAGE_BOX_TITLE,
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                m_Writer.CloseFile();
                 m_RevitExportCancel.Close();
                 ret = GeneratorStatus.FAILURE;
+            }
+            finally
+            {
+                // Close it
+                m_Writer.CloseFile();
             }
             m_RevitExportCancel.Close();
             return ret;
